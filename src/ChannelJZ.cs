@@ -1,0 +1,29 @@
+using UnityEngine;
+
+/// <summary>
+/// Purchase fields are held in statics, and PurchaseGoods takes only the signature.
+/// </summary>
+public class ChannelJZ : MonoBehaviour
+{
+	public static string uID;
+
+	public static string orderID;
+
+	public static string serverID;
+
+	public static string userName;
+
+	public static string gameUID;
+
+	public static string goodsID;
+
+	public static int goodsPrice;
+
+	public static void Login()
+	{
+	}
+
+	public static void PurchaseGoods(string sign)
+	{
+	}
+}
