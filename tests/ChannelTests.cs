@@ -89,9 +89,9 @@ public class ChannelTests
     [Fact]
     public void TWCXChargeSuccessSendsPurchaseAndServerLogs()
     {
-        string output = GameFixture.Output(() => ChannelTWCX.APPSFLYER_OnChargeSuccess("x|10004"));
+        string output = GameFixture.Output(() => ChannelTWCX.APPSFLYER_OnChargeSuccess("x|7|10004"));
         Assert.Contains("AppsFlyer Purchase {af_currency=TWD, af_revenue=990, af_quantity=1, af_content_id=cz_990_diamond}", output);
-        Assert.Equal("1002 ServerLogRequest text=108:transactionID x|10004", game.NextRequest());
+        Assert.Equal("1002 ServerLogRequest text=108:transactionID x|7|10004", game.NextRequest());
 
         output = GameFixture.Output(() => ChannelTWCX.APPSFLYER_OnChargeSuccess("x|bad"));
         Assert.Contains("AppsFlyer Purchase {af_currency=TWD, af_revenue=, af_quantity=1, af_content_id=}", output);

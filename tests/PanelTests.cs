@@ -58,9 +58,9 @@ public class PanelTests
 
         Assert.True(UIMain.Instance.singleBtnMessageBox.activeSelf);
         Assert.Equal("兑换码错误", UIMain.Instance.messageBoxText);
-        panel.couponCodeInput.value = "LONGENOUGH";
+        panel.couponCodeInput.value = "EIGHT008";
         panel.OnClaimRewardBtnClicked();
-        Assert.Equal("1001 CouponGetRewardRequest code=LONGENOUGH", game.NextRequest());
+        Assert.Equal("1001 CouponGetRewardRequest code=EIGHT008", game.NextRequest());
     }
 
     [Fact]
