@@ -90,16 +90,16 @@ public class GameDefine
     public static int PORT = 8088;
 
     // 登陆服
-    public static string LOGIN_ADDRESS = "http://" + HOST + ":" + PORT + "/projectg_login/pc";
+    public static string LOGIN_ADDRESS = "https://" + HOST + ":" + PORT + "/projectg_login/pc";
 
     // 上报服务
-    public static string COLLECT_ADDRESS = "http://" + HOST + ":" + PORT + "/projectg_info";
+    public static string COLLECT_ADDRESS = "https://" + HOST + ":" + PORT + "/projectg_info";
 
     // 注册
-    public static string REGISTER_ADDRESS = "http://" + HOST + ":" + PORT + "/register/tryRegister";
+    public static string REGISTER_ADDRESS = "https://" + HOST + ":" + PORT + "/register/tryRegister";
 
     //绑定账号
-    public static string BINDING_ADDRESS = "http://" + HOST + ":" + PORT + "/register/tryRegisterAndBind";
+    public static string BINDING_ADDRESS = "https://" + HOST + ":" + PORT + "/register/tryRegisterAndBind";
 
     //开始场景名字
     public static string START_SCENE = "StartScene";
@@ -113,13 +113,13 @@ public class GameDefine
     //bundle版本
     public static int ClientTypeForAssetBundle = 603;
 
-    public static string ResVersion_ADDRESS = "http://" + HOST + ":" + PORT + "/ResVersion";
-    public static string ResList_ADDRESS = "http://" + HOST + ":" + PORT + "/ResList";
+    public static string ResVersion_ADDRESS = "https://" + HOST + ":" + PORT + "/ResVersion";
+    public static string ResList_ADDRESS = "https://" + HOST + ":" + PORT + "/ResList";
 
     // ios - 修改密码
-    public static string CHANGEPW_ADDRESS = "http://" + HOST + ":" + PORT + "/register/resetPwd";
+    public static string CHANGEPW_ADDRESS = "https://" + HOST + ":" + PORT + "/register/resetPwd";
     //ios_屏蔽上线状态
-    public static string IOS_ShuaBangStateADDRESS = "http://" + HOST + ":" + PORT + "/SBZB";
+    public static string IOS_ShuaBangStateADDRESS = "https://" + HOST + ":" + PORT + "/SBZB";
 
     //是否是运营广告
     public static int ZBID = 1;
@@ -169,8 +169,8 @@ public class GameDefine
     //localAssets内版本号
     public static int localVersionNum = 1;
 
-    //AES加密密钥
-    public static string AESpassword = "YOUR_AES_KEY_16B";
+    //AES加密密钥，由环境变量 GAME_AES_PASSWORD 提供，不写在代码里
+    public static string AESpassword = System.Environment.GetEnvironmentVariable("GAME_AES_PASSWORD");
 
     public static int SERVER_ID; // 服id
     public static string SERVER_NAME; // 服务器名字

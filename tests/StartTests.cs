@@ -20,5 +20,7 @@ public class StartTests
         Assert.Equal("小技巧：每天记得领取活跃度奖励", TipsConfigManager.GetTips(0).tipsString);
         Assert.Equal("反击", TriggerConfigManager.GetTriggerConfig(1).triggerName);
         Assert.Equal(10, UnlockConfigManager.GetUnlockConfig(1).needLevel);
+        Assert.StartsWith("https://", GameDefine.LOGIN_ADDRESS);
+        Assert.Equal(System.Environment.GetEnvironmentVariable("GAME_AES_PASSWORD"), GameDefine.AESpassword);
     }
 }
