@@ -66,6 +66,7 @@ public class ChannelEnHM : MonoBehaviour
 		"android.permission.SEND_SMS",
 		"android.permission.MOUNT_UNMOUNT_FILESYSTEMS",
 		"android.permission.READ_EXTERNAL_STORAGE",
+		"android.permission.WRITE_EXTERNAL_STORAGE",
 		"android.permission.READ_PHONE_STATE",
 		"android.webkit.permission.PLUGIN",
 		"android.permission.GET_TASKS",

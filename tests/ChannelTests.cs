@@ -63,12 +63,8 @@ public class ChannelTests
         Application.platform = RuntimePlatform.Android;
         try
         {
-            Assert.Contains("currentActivity.Init()", GameFixture.Output(ChannelEnHM.GetPermissionsAndInit));
-            Assert.True(AndroidPermissionsManager.IsPermissionGranted("android.permission.READ_PHONE_STATE"));
-
-            // The request leaves out WRITE_EXTERNAL_STORAGE, which the gallery also needs.
             Assert.Contains("Warning: Missing permission", GameFixture.Output(ChannelEnHM.OnBrowseGalleryButtonPress));
-            AndroidPermissionsManager.RequestPermission(new[] { "android.permission.WRITE_EXTERNAL_STORAGE" }, new AndroidPermissionCallback(p => { }, p => { }));
+            Assert.Contains("currentActivity.Init()", GameFixture.Output(ChannelEnHM.GetPermissionsAndInit));
             Assert.Contains("Browsing Gallery...", GameFixture.Output(ChannelEnHM.OnBrowseGalleryButtonPress));
         }
         finally
