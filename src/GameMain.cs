@@ -23,7 +23,7 @@ public class GameMain : MonoBehaviour
         LSCManager.Init();
         StageConfigManager.Init();
         UrlConfigManager.Init();
-        TalentConfigManger.Init();
+        TalentConfigManager.Init();
         TempleConfigManager.Init();
         TipsConfigManager.Init();
         TriggerConfigManager.Init();

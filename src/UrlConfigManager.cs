@@ -12,10 +12,10 @@ public class UrlConfigManager : ProtoBase
 
     public static void Init()
     {
-        ReadDate();
+        ReadData();
     }
 
-    public static void ReadDate()
+    public static void ReadData()
     {
         List<m.UrlConfig> tempPotoList;
         m.UrlConfig referencePoto;

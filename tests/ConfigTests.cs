@@ -41,28 +41,28 @@ public class ConfigTests
     [Fact]
     public void TalentTablesLoadDefaultOnMissAndServerRowsRebuildTheCostList()
     {
-        Assert.Equal(2, TalentConfigManger.totalTalentConfigNum);
-        Assert.Equal(1.5f, TalentConfigManger.GetTalentConfig(1).primaryAttibutes);
-        TalentConfigManger.TalentConfig missing = TalentConfigManger.GetTalentConfig(99);
+        Assert.Equal(2, TalentConfigManager.totalTalentConfigNum);
+        Assert.Equal(1.5f, TalentConfigManager.GetTalentConfig(1).primaryAttibutes);
+        TalentConfigManager.TalentConfig missing = TalentConfigManager.GetTalentConfig(99);
         Assert.Equal(-1, missing.ID);
         Assert.Equal(100, missing.maxLevel);
-        Assert.Equal(-1, TalentConfigManger.GetTalentLevelConfig(99).talentLevel);
-        Assert.Equal(5000000000L, TalentConfigManger.GetTalentCreateConfig(2).createNeTalentNeedCount);
-        Assert.Equal(0, TalentConfigManger.GetTalentCreateConfig(9).createNeTalentNeedCount);
+        Assert.Equal(-1, TalentConfigManager.GetTalentLevelConfig(99).talentLevel);
+        Assert.Equal(5000000000L, TalentConfigManager.GetTalentCreateConfig(2).createNeTalentNeedCount);
+        Assert.Equal(0, TalentConfigManager.GetTalentCreateConfig(9).createNeTalentNeedCount);
 
-        Assert.Equal(new List<double> { 0, 0, 5, 12, 22 }, TalentConfigManger.talentLevelUpToNeedHowMuchTalentPtList);
-        Assert.Equal(12, TalentConfigManger.GetLevelUpTargetLevelNeedTalentPtNum(3));
-        Assert.Equal(22, TalentConfigManger.GetLevelUpTargetLevelNeedTalentPtNum(40));
+        Assert.Equal(new List<double> { 0, 0, 5, 12, 22 }, TalentConfigManager.talentLevelUpToNeedHowMuchTalentPtList);
+        Assert.Equal(12, TalentConfigManager.GetLevelUpTargetLevelNeedTalentPtNum(3));
+        Assert.Equal(22, TalentConfigManager.GetLevelUpTargetLevelNeedTalentPtNum(40));
 
-        TalentConfigManger.ReceiveNewData(
+        TalentConfigManager.ReceiveNewData(
             new[] { new m.TalentConfig { ID = 2, TalentName = "不屈" } },
             new[] { new m.TalentCreateConfig { TalentCount = 2, CreateNeTalentNeedCount = 700 } },
             new[] { new m.TalentLevelConfig { TalentLevel = 2, TalentLevelUpNeedCount = 8 } });
 
-        Assert.Equal(2, TalentConfigManger.totalTalentConfigNum);
-        Assert.Equal("不屈", TalentConfigManger.GetTalentConfig(2).talentName);
-        Assert.Equal(700, TalentConfigManger.GetTalentCreateConfig(2).createNeTalentNeedCount);
-        Assert.Equal(new List<double> { 0, 0, 5, 13, 23 }, TalentConfigManger.talentLevelUpToNeedHowMuchTalentPtList);
+        Assert.Equal(2, TalentConfigManager.totalTalentConfigNum);
+        Assert.Equal("不屈", TalentConfigManager.GetTalentConfig(2).talentName);
+        Assert.Equal(700, TalentConfigManager.GetTalentCreateConfig(2).createNeTalentNeedCount);
+        Assert.Equal(new List<double> { 0, 0, 5, 13, 23 }, TalentConfigManager.talentLevelUpToNeedHowMuchTalentPtList);
     }
 
     [Fact]

@@ -11,9 +11,9 @@ public class StartTests
         Assert.Equal("错误", LSCManager.GetLS(LSInfo.错误));
         Assert.Equal("幽暗森林", StageConfigManager.GetSmallStageConfig(1001).name);
         Assert.Equal("https://game.example/notice", UrlConfigManager.GetUrlById(1).url);
-        Assert.Equal("力量", TalentConfigManger.GetTalentConfig(1).talentName);
-        Assert.Equal(5, TalentConfigManger.GetTalentLevelConfig(1).talentLevelUpNeedCount);
-        Assert.Equal(100, TalentConfigManger.GetTalentCreateConfig(1).createNeTalentNeedCount);
+        Assert.Equal("力量", TalentConfigManager.GetTalentConfig(1).talentName);
+        Assert.Equal(5, TalentConfigManager.GetTalentLevelConfig(1).talentLevelUpNeedCount);
+        Assert.Equal(100, TalentConfigManager.GetTalentCreateConfig(1).createNeTalentNeedCount);
         Assert.Equal(10, TempleConfigManager.GetTempleConfig(0).relicSpiritProduce);
         Assert.Equal("战神像", TempleConfigManager.GetTempleStatueConfig(101).statueName);
         Assert.Equal(100, TempleConfigManager.GetStatueExpConfig(1).levelUpExp);

@@ -5,7 +5,7 @@ using UnityEngine;
 /// Loads the talent, talent level and talent create tables into static lookups, and rebuilds the
 /// cumulative talent-point cost list whenever level data changes.
 /// </summary>
-public class TalentConfigManger : ProtoBase
+public class TalentConfigManager : ProtoBase
 {
     /// <summary>
     /// Counts the entries in talentConfigDic. ReceiveNewData decrements it for each replaced ID and
