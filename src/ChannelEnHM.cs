@@ -126,7 +126,6 @@ public class ChannelEnHM : MonoBehaviour
 				if (!ChannelEnHM.CheckPermissions())
 				{
 				}
-				string[] array = ChannelEnHM.permissions;
 				Action<string> grantedPermission;
 				if ((grantedPermission = ChannelEnHM.grantedPermissionCallback) == null)
 				{
@@ -144,7 +143,7 @@ public class ChannelEnHM : MonoBehaviour
 				}
 				// The request is sent whatever CheckPermissions returned. A denial reaches only
 				// the empty callback and changes nothing.
-				AndroidPermissionsManager.RequestPermission(array, new AndroidPermissionCallback(grantedPermission, deniedPermission));
+				AndroidPermissionsManager.RequestPermission(ChannelEnHM.permissions, new AndroidPermissionCallback(grantedPermission, deniedPermission));
 			}
 		}
 	}

@@ -30,21 +30,8 @@ public class ChannelMZ : MonoBehaviour
 	/// </summary>
 	public static void PurchaseGoods(string inputOrderID, string inputProductID, string inputTitle, string inputTotalPrice, long inputTimeStamp, string inputCpInfo)
 	{
-		Debug.LogError(string.Concat(new object[]
-		{
-			"PurchaseGoods inputOrderID ",
-			inputOrderID,
-			" inputProductID = ",
-			inputProductID,
-			" inputTitle = ",
-			inputTitle,
-			" inputTotalPrice = ",
-			inputTotalPrice,
-			" inputTimeSteamp = ",
-			inputTimeStamp,
-			" inputCPInfo = ",
-			inputCpInfo
-		}));
+		Debug.LogError("PurchaseGoods inputOrderID " + inputOrderID + " inputProductID = " + inputProductID + " inputTitle = " + inputTitle
+			+ " inputTotalPrice = " + inputTotalPrice + " inputTimeSteamp = " + inputTimeStamp + " inputCPInfo = " + inputCpInfo);
 	}
 
 	public static void RegisterPurchasePara(string inputOrderID, string inputProductID, string inputTitle, string inputTotalPrice, long inputTimeStamp, string inputCpInfo)

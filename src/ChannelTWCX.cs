@@ -15,13 +15,7 @@ public class ChannelTWCX : MonoBehaviour
 	static ChannelTWCX()
 	{
 		ChannelTWCX.isCheckObb = false;
-		List<int> list = new List<int>();
-		list.Add(10);
-		list.Add(30);
-		list.Add(60);
-		list.Add(100);
-		list.Add(150);
-		ChannelTWCX.keyLevelList = list;
+		ChannelTWCX.keyLevelList = new List<int> { 10, 30, 60, 100, 150 };
 	}
 
 	public static bool CheckDownloadObb(GeneralPopUpPanel inputPopUpPanel)
@@ -92,15 +86,15 @@ public class ChannelTWCX : MonoBehaviour
 	public static void APPSFLYER_OnChargeSuccess(string transactionID)
 	{
 		NetSender.instance.SEND_SERVERLOG("108:transactionID " + transactionID);
-		string text = "error";
+		string goodsIDText = "error";
 		int goodsID = 0;
-		string text2 = string.Empty;
+		string contentID = string.Empty;
 		string revenue = string.Empty;
 		try
 		{
-			text = transactionID.Substring(transactionID.LastIndexOf('|') + 1);
-			goodsID = int.Parse(text);
-			text2 = ChannelTWCX.GetMCIDByID(goodsID);
+			goodsIDText = transactionID.Substring(transactionID.LastIndexOf('|') + 1);
+			goodsID = int.Parse(goodsIDText);
+			contentID = ChannelTWCX.GetMCIDByID(goodsID);
 			revenue = ChannelTWCX.GetMCPriceByID(goodsID);
 		}
 		catch
@@ -112,7 +106,7 @@ public class ChannelTWCX : MonoBehaviour
 		dictionary.Add("af_currency", "TWD");
 		dictionary.Add("af_revenue", revenue);
 		dictionary.Add("af_quantity", "1");
-		dictionary.Add("af_content_id", text2);
+		dictionary.Add("af_content_id", contentID);
 		AppsFlyer.trackRichEvent("Purchase", dictionary);
 	}
 

@@ -76,7 +76,6 @@ public class UnlockConfigManager : ProtoBase
         /// </summary>
         public string GetUnlockString()
         {
-            string originalString = LSCManager.GetLS(LSInfo.buff阶段);
             string returnString = string.Empty;
 
             if (rebornTimes > 0)
