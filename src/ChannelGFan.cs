@@ -9,7 +9,7 @@ public class ChannelGFan : MonoBehaviour
 	/// <summary>
 	/// Not yet wired to any channel call. The price arrives as an int.
 	/// </summary>
-	public static void PurchaseGoods(string inputOrderID, string inputGoodsName, string inputGoodsDesc, int inpuotRMBInMao)
+	public static void PurchaseGoods(string inputOrderID, string inputGoodsName, string inputGoodsDesc, int inputRMBInMao)
 	{
 	}
 }
